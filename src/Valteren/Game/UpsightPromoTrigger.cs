@@ -1,0 +1,12 @@
+namespace Valteren.Game
+{
+	public class UpsightPromoTrigger
+	{
+		public enum Placement
+		{
+			MAIN_MENU,
+			STORE,
+			LEVEL_END
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace Valteren.Util.Logging.Hosted
+{
+	public interface ILogglyService
+	{
+		void ShipAll(bool flush);
+	}
+}
