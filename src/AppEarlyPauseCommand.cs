@@ -15,8 +15,7 @@ public class AppEarlyPauseCommand : Command
     public override void Execute()
     {
         logger.EventStart("AppEarlyPauseCommand.Execute");
-        // ShipAll(true) sends every buffered entry now, before the app may be suspended; the
-        // meaning of the true flag is not shown here.
+        // ShipAll(true) sends every buffered entry now, before the app may be suspended.
         logglyService.ShipAll(true);
 
         logger.EventStop("AppEarlyPauseCommand.Execute");
